@@ -1,5 +1,4 @@
 #:project ../src/Config.csproj
-using System;
 using Core;
 using Renritec;
 
